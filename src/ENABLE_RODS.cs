@@ -4,7 +4,7 @@ namespace ProConOS_eCLR {
    [FUNCTION_BLOCK()]
    
    public class ENABLE_RODS   {
-      public Boolean a;
+      public Boolean ENABLE;
       [FUNCTION_BLOCK()]
       public ENABLE_ROD ENABLE_FWD;
       [FUNCTION_BLOCK()]
@@ -51,9 +51,9 @@ namespace ProConOS_eCLR {
       /// goalkeeper; outputs reflect this scan's call, not the previous one.
       /// </summary>
       public void __Process() {
-         // The same `a` value goes to every rod, so dropping it disables all four together; there
+         // The same `ENABLE` value goes to every rod, so dropping it disables all four together; there
          // is no per-rod enable here.
-         ENABLE_FWD.ROD_ENABLE= a;
+         ENABLE_FWD.ROD_ENABLE= ENABLE;
          ENABLE_FWD.TRANS_AXIS_TO_ENABLE= ResGlobalVars.FWD_TRANS;
          ENABLE_FWD.ROT_AXIS_TO_ENABLE= ResGlobalVars.FWD_ROT;
          ENABLE_FWD.RESET_ROD= ResGlobalVars.RESET_FWD;
@@ -61,21 +61,21 @@ namespace ProConOS_eCLR {
          ENABLE_FWD.__Process();
          FWD_STAT= ENABLE_FWD.ROD_SATUS;
          FWD_ERROR= ENABLE_FWD.ROD_ERROR;
-         ENABLE_MID.ROD_ENABLE= a;
+         ENABLE_MID.ROD_ENABLE= ENABLE;
          ENABLE_MID.TRANS_AXIS_TO_ENABLE= ResGlobalVars.MID_TRANS;
          ENABLE_MID.ROT_AXIS_TO_ENABLE= ResGlobalVars.MID_ROT;
          ENABLE_MID.RESET_ROD= ResGlobalVars.RESET_MID;
          ENABLE_MID.__Process();
          MID_STAT= ENABLE_MID.ROD_SATUS;
          MID_ERROR= ENABLE_MID.ROD_ERROR;
-         ENABLE_DEF.ROD_ENABLE= a;
+         ENABLE_DEF.ROD_ENABLE= ENABLE;
          ENABLE_DEF.TRANS_AXIS_TO_ENABLE= ResGlobalVars.DEF_TRANS;
          ENABLE_DEF.ROT_AXIS_TO_ENABLE= ResGlobalVars.DEF_ROT;
          ENABLE_DEF.RESET_ROD= ResGlobalVars.RESET_DEF;
          ENABLE_DEF.__Process();
          DEF_STAT= ENABLE_DEF.ROD_SATUS;
          DEF_ERROR= ENABLE_DEF.ROD_ERROR;
-         ENABLE_GOL.ROD_ENABLE= a;
+         ENABLE_GOL.ROD_ENABLE= ENABLE;
          ENABLE_GOL.TRANS_AXIS_TO_ENABLE= ResGlobalVars.GOL_TRANS;
          ENABLE_GOL.ROT_AXIS_TO_ENABLE= ResGlobalVars.GOL_ROT;
          ENABLE_GOL.RESET_ROD= ResGlobalVars.RESET_GOL;

@@ -10,7 +10,7 @@ namespace ProConOS_eCLR {
          String line;
          while ((line= Console.ReadLine()) != null) {
             String[] words= line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            rods.a= Array.IndexOf(words, "a") >= 0;
+            rods.ENABLE= Array.IndexOf(words, "ENABLE") >= 0;
             ResGlobalVars.RESET_FWD= ResGlobalVars.RESET_MID= ResGlobalVars.RESET_DEF= ResGlobalVars.RESET_GOL= false;
             foreach (String word in words) {
                FieldInfo global= typeof(ResGlobalVars).GetField(word);

@@ -10,18 +10,18 @@ namespace ProConOS_eCLR {
       }
 
       [Fact]
-      public void a_enables_all_four_rods_and_dropping_it_disables_them() {
-         rods.a= true;
+      public void ENABLE_enables_all_four_rods_and_dropping_it_disables_them() {
+         rods.ENABLE= true;
          rods.__Process();
          Assert.True(rods.FWD_STAT && rods.MID_STAT && rods.DEF_STAT && rods.GOL_STAT);
-         rods.a= false;
+         rods.ENABLE= false;
          rods.__Process();
          Assert.False(rods.FWD_STAT || rods.MID_STAT || rods.DEF_STAT || rods.GOL_STAT);
       }
 
       [Fact]
       public void a_drive_fault_shows_on_its_own_rod_until_its_reset() {
-         rods.a= true;
+         rods.ENABLE= true;
          ResGlobalVars.DEF_ROT.FAULT= true;
          rods.__Process();
          rods.__Process();
